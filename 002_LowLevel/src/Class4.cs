@@ -93,9 +93,9 @@ namespace LowLevel
                     // Skips the whole matched phrase in the source.
                     cc = cc + ss.Length;
                 } else {
-                    if (p >= ccs) {
-                        // Grows by the unread source plus terminator, so plain copying needs no
-                        // further growth.
+                    if (p + 1 >= ccs) {
+                        // Grows, while the character and the terminator still need room, by the
+                        // unread source plus terminator, so plain copying needs no further growth.
                         ccs =p+ (int)Module1.wcslen (cc)+1;
                         rr = (char*)Module1.realloc ((void*)rr, (uint)(ccs * 2));
                     }
