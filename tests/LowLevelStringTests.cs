@@ -30,6 +30,7 @@ public class LowLevelStringTests
     [InlineData ("Hi hi", "HI", "Hello", "Hello Hello")]
     [InlineData ("a cat and a CAT", "cat", "x", "a x and a x")]
     [InlineData ("Hello", "xyz", "abc", "Hello")]
+    [InlineData ("Hello", "", "abc", "Hello")]
     public void Replace_replaces_every_occurrence_ignoring_case (string text, string phrase, string replacement, string expected)
     {
         LowLevel.String s = Make (text);

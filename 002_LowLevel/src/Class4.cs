@@ -71,7 +71,8 @@ namespace LowLevel
             p = 0;
             bool flag = false;
             while (*(short*)cc != 0) {
-                flag = true;
+                // An empty phrase matches nowhere.
+                flag = ss.Length > 0;
                 for (t = 0; (t < ss.Length) && flag; t++) {
                     char ch;
                     ch = (char)Module1.tolower (*(short*)(cc + t));
