@@ -15,12 +15,12 @@ namespace LowLevel
             // An empty buffer holds only the terminating zero, two bytes for one UTF-16 character;
             // every length is found by scanning for that zero.
             content = (char*)Module1.malloc (2);
-            *(short*)content = 0;
+            *content = '\0';
         }
 
         void Release ()
         {
-            Module1.delete ((void*)content);
+            Module1.delete (content);
             content = null;
         }
 
@@ -30,11 +30,11 @@ namespace LowLevel
             r = (int)Module1.wcslen (content);
             // Size is in bytes, two per character plus the terminator: 3 held plus 4 appended
             // gives 16 bytes. The caller keeps start + len within the source text.
-            content = (char*)Module1.realloc ((void*)content, (uint)(2 * (r + len+1)));
+            content = (char*)Module1.realloc (content, (uint)(2 * (r + len+1)));
             for (p = 0; p < len; p++) {
-                *(short*)(content + r + p) = *(short*)(s.content + start + p);
+                *(content + r + p) = *(s.content + start + p);
             }
-            *(short*)(content + r + p) = 0;
+            *(content + r + p) = '\0';
         }
 
         public void Append (String s)
@@ -46,11 +46,11 @@ namespace LowLevel
         {
             int p, r;
             r = (int)Module1.wcslen (content);
-            content = (char*)Module1.realloc ((void*)content, (uint)(2 * (r + len+1)));
+            content = (char*)Module1.realloc (content, (uint)(2 * (r + len+1)));
             for (p = 0; p < len; p++) {
-                *(char*)(content + r + p) = s [start + p];
+                *(content + r + p) = s [start + p];
             }
-            *(short*)(content + r + p) = 0;
+            *(content + r + p) = '\0';
         }
 
         public void Append (string s)
@@ -70,12 +70,12 @@ namespace LowLevel
             t = 0;
             p = 0;
             bool flag = false;
-            while (*(short*)cc != 0) {
+            while (*cc != 0) {
                 // An empty phrase matches nowhere.
                 flag = ss.Length > 0;
                 for (t = 0; (t < ss.Length) && flag; t++) {
                     char ch;
-                    ch = (char)Module1.tolower (*(short*)(cc + t));
+                    ch = (char)Module1.tolower (*(cc + t));
                     // The buffer character is lowered and matched against both the lowered and the
                     // original phrase character.
                     if ((ch != ss [t]) && (ch != s [t])) {
@@ -86,10 +86,10 @@ namespace LowLevel
                     // Grows the output before a replacement would reach its capacity.
                     if (p + r.Length >= ccs) {
                         ccs =p+ r.Length+1;
-                        rr = (char*)Module1.realloc ((void*)rr, (uint)(ccs * 2));
+                        rr = (char*)Module1.realloc (rr, (uint)(ccs * 2));
                     }
                     for (t = 0; t < r.Length; t++,p++) {
-                        *(char*)(rr + p) = r [t];
+                        *(rr + p) = r [t];
                     }
                     // Skips the whole matched phrase in the source.
                     cc = cc + ss.Length;
@@ -98,47 +98,44 @@ namespace LowLevel
                         // Grows, while the character and the terminator still need room, by the
                         // unread source plus terminator, so plain copying needs no further growth.
                         ccs =p+ (int)Module1.wcslen (cc)+1;
-                        rr = (char*)Module1.realloc ((void*)rr, (uint)(ccs * 2));
+                        rr = (char*)Module1.realloc (rr, (uint)(ccs * 2));
                     }
-                    *(short*)(rr + (p++)) = *(short*)cc;
+                    *(rr + (p++)) = *cc;
                     cc++;
                 }
             }
-            *(short*)(rr+p) = 0;
-            Module1.delete ((void*)content);
+            *(rr+p) = '\0';
+            Module1.delete (content);
             // Shrinks the output to its final length plus terminator.
-            content = (char*)Module1.realloc ((void*)rr, (uint)((p+1) * 2));
+            content = (char*)Module1.realloc (rr, (uint)((p+1) * 2));
         }
 
         public string CharAt (int p)
         {
-            string r = GetChunk (p, 1);
-            return r;
+            return GetChunk (p, 1);
         }
 
-        public string GetChunk (int start, int lenght)
+        public string GetChunk (int start, int length)
         {
             char* p;
 
             string r = null;
-            p = (char*)Module1.malloc ((uint)((lenght + 1) * 2));
-            Module1.wcsncpy (p, content + start, (uint)lenght);
-            *(short*)(p + lenght) = 0;
+            p = (char*)Module1.malloc ((uint)((length + 1) * 2));
+            Module1.wcsncpy (p, content + start, (uint)length);
+            *(p + length) = '\0';
             r = new string (p);
-            Module1.delete ((void*)p);
+            Module1.delete (p);
             return r;
         }
 
         public override string ToString ()
         {
-            string s = new string (content);
-            return s;
+            return new string (content);
         }
 
         public int GetLength ()
         {
-            int l = (int)Module1.wcslen (content);
-            return l;
+            return (int)Module1.wcslen (content);
         }
 
         protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing)
